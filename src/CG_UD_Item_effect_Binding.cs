@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using ILRuntime.CLR.TypeSystem;
+using ILRuntime.CLR.Method;
+using ILRuntime.Runtime.Enviorment;
+using ILRuntime.Runtime.Intepreter;
+using ILRuntime.Runtime.Stack;
+using ILRuntime.Reflection;
+namespace ILRuntime.Runtime.Generated
+{
+    /// <summary>
+    /// Field accessors for UD_Item_effect: placement, scale, duration and delay, all floats.
+    /// </summary>
+    unsafe class CG_UD_Item_effect_Binding
+    {
+        /// <summary>
+        /// The delegate number suffixes follow registration order only and carry no meaning of
+        /// their own.
+        /// </summary>
+        public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
+        {
+            // Only fields declared directly on UD_Item_effect are found; inherited fields need
+            // their own binding.
+            BindingFlags flag = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+            FieldInfo field;
+            Type[] args;
+            Type type = typeof(global::CG.UD_Item_effect);
+
+            field = type.GetField("forward", flag);
+            app.RegisterCLRFieldGetter(field, get_forward_0);
+            app.RegisterCLRFieldSetter(field, set_forward_0);
+            field = type.GetField("sy", flag);
+            app.RegisterCLRFieldGetter(field, get_sy_1);
+            app.RegisterCLRFieldSetter(field, set_sy_1);
+            field = type.GetField("sx", flag);
+            app.RegisterCLRFieldGetter(field, get_sx_2);
+            app.RegisterCLRFieldSetter(field, set_sx_2);
+            field = type.GetField("timeT", flag);
+            app.RegisterCLRFieldGetter(field, get_timeT_3);
+            app.RegisterCLRFieldSetter(field, set_timeT_3);
+            field = type.GetField("delayTime", flag);
+            app.RegisterCLRFieldGetter(field, get_delayTime_4);
+            app.RegisterCLRFieldSetter(field, set_delayTime_4);
+        }
+
+        /// <summary>
+        /// The instance cast throws if the object is not a UD_Item_effect.
+        /// </summary>
+        static object get_forward_0(ref object o)
+        {
+            return ((global::CG.UD_Item_effect)o).forward;
+        }
+
+        /// <summary>
+        /// All five setters unbox to System.Single, so the boxed value must be a float exactly;
+        /// null or a boxed double throws.
+        /// </summary>
+        static void set_forward_0(ref object o, object v)
+        {
+            ((global::CG.UD_Item_effect)o).forward = (System.Single)v;
+        }
+
+        static object get_sy_1(ref object o)
+        {
+            return ((global::CG.UD_Item_effect)o).sy;
+        }
+
+        static void set_sy_1(ref object o, object v)
+        {
+            ((global::CG.UD_Item_effect)o).sy = (System.Single)v;
+        }
+
+        static object get_sx_2(ref object o)
+        {
+            return ((global::CG.UD_Item_effect)o).sx;
+        }
+
+        static void set_sx_2(ref object o, object v)
+        {
+            ((global::CG.UD_Item_effect)o).sx = (System.Single)v;
+        }
+
+        static object get_timeT_3(ref object o)
+        {
+            return ((global::CG.UD_Item_effect)o).timeT;
+        }
+
+        static void set_timeT_3(ref object o, object v)
+        {
+            ((global::CG.UD_Item_effect)o).timeT = (System.Single)v;
+        }
+
+        static object get_delayTime_4(ref object o)
+        {
+            return ((global::CG.UD_Item_effect)o).delayTime;
+        }
+
+        static void set_delayTime_4(ref object o, object v)
+        {
+            ((global::CG.UD_Item_effect)o).delayTime = (System.Single)v;
+        }
+    }
+}
