@@ -9,7 +9,7 @@ namespace ILRuntime.Runtime.Generated
     /// Redirects the static ComponentExtensions.rectTransform(Component) so interpreted calls skip
     /// reflection and run directly on the interpreter stack.
     /// </summary>
-    class ComponentExtensions_Binding
+    unsafe class ComponentExtensions_Binding
     {
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {

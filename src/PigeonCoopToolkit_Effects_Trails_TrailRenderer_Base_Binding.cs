@@ -2,7 +2,7 @@ using System;
 
 namespace ILRuntime.Runtime.Generated
 {
-    partial class PigeonCoopToolkit_Effects_Trails_TrailRenderer_Base_Binding
+    unsafe partial class PigeonCoopToolkit_Effects_Trails_TrailRenderer_Base_Binding
     {
         /// <summary>
         /// Redirects TrailRenderer_Base.ClearSystem(bool) to the ClearSystem_0 handler, which is
