@@ -50,6 +50,25 @@ namespace ILRuntime.Runtime.Generated
         }
 
 
+        static unsafe StackObject* set_Volume_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Single @value = (System.Single)typeof(System.Single).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            CG.NAudio instance_of_this_method = (CG.NAudio)typeof(CG.NAudio).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.Volume = @value;
+
+            return __ret;
+        }
+
         /// <summary>
         /// Stack layout for an instance call with one argument: esp-2 holds the instance, esp-1 the
         /// name. Play returns nothing, so the return slot is esp-2, the lowest slot used.

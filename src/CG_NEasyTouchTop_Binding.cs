@@ -13,7 +13,7 @@ namespace ILRuntime.Runtime.Generated
     partial class CG_NEasyTouchTop_Binding
     {
         /// <summary>
-        /// BtnClick takes a single int; its stub is bound alongside two field accessors.
+        /// BtnClick takes a single int; its handler, below, is bound alongside two field accessors.
         /// </summary>
         public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
@@ -35,6 +35,25 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRFieldGetter(f, get__joystick_1);
             app.RegisterCLRFieldSetter(f, set__joystick_1);
 
+        }
+
+        static unsafe StackObject* BtnClick_0(ILIntepreter __intp, StackObject* __esp, System.Collections.Generic.IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 @i = (System.Int32)typeof(System.Int32).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            CG.NEasyTouchTop instance_of_this_method = (CG.NEasyTouchTop)typeof(CG.NEasyTouchTop).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.BtnClick(@i);
+
+            return __ret;
         }
 
 

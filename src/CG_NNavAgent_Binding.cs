@@ -26,7 +26,7 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, Stop_0);
 
             // The single Boolean parameter in args fixes which ChangeMoveControl overload is
-            // bound; no handler for it is defined in this file.
+            // bound; its handler is below.
             args = new Type[]{typeof(System.Boolean)};
             method = type.GetMethod("ChangeMoveControl", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, ChangeMoveControl_1);
@@ -63,6 +63,26 @@ namespace ILRuntime.Runtime.Generated
             __intp.Free(ptr_of_this_method);
 
             instance_of_this_method.Stop();
+
+            return __ret;
+        }
+
+        static StackObject* ChangeMoveControl_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Boolean @isJoy = (System.Boolean)typeof(System.Boolean).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            CG.NNavAgent instance_of_this_method = (CG.NNavAgent)typeof(CG.NNavAgent).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.ChangeMoveControl(@isJoy);
 
             return __ret;
         }

@@ -45,8 +45,7 @@ namespace ILRuntime.Runtime.Generated
             method = type.GetMethod("InitNew", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, InitNew_4);
 
-            // Binds the ResetRecycleTime(float) overload; no handler for it or for the other
-            // redirections without one is defined in this file.
+            // Binds the ResetRecycleTime(float) overload; its handler is below.
             args = new Type[]{typeof(System.Single)};
             method = type.GetMethod("ResetRecycleTime", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, ResetRecycleTime_5);
@@ -89,6 +88,40 @@ namespace ILRuntime.Runtime.Generated
             instance_of_this_method.RecycleMe();
 
             return __ret;
+        }
+
+        static StackObject* set_IsVisible_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Boolean @value = (System.Boolean)typeof(System.Boolean).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            CG.NObjData instance_of_this_method = (CG.NObjData)typeof(CG.NObjData).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.IsVisible = @value;
+
+            return __ret;
+        }
+
+        static StackObject* get_IsRecycled_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            CG.NObjData instance_of_this_method = (CG.NObjData)typeof(CG.NObjData).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.IsRecycled;
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* Init_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
@@ -138,6 +171,40 @@ namespace ILRuntime.Runtime.Generated
             return __ret;
         }
 
+
+        static StackObject* ResetRecycleTime_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Single @time = (System.Single)typeof(System.Single).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            CG.NObjData instance_of_this_method = (CG.NObjData)typeof(CG.NObjData).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.ResetRecycleTime(@time);
+
+            return __ret;
+        }
+
+        static StackObject* IsNull_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            CG.NObjData instance_of_this_method = (CG.NObjData)typeof(CG.NObjData).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.IsNull();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
 
         static object get__t_0(ref object o)
         {

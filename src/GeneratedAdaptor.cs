@@ -78,6 +78,34 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRFieldSetter(field, set_onMsg_10);
         }
 
+        static unsafe StackObject* ChannelType_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+
+            var result_of_this_method = SG.NSDK0.ChannelType();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        static unsafe StackObject* CopyText_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.String @text = (System.String)typeof(System.String).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+
+            SG.NSDK0.CopyText(@text);
+
+            return __ret;
+        }
+
         static unsafe StackObject* Run_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
@@ -285,7 +313,7 @@ namespace ILRuntime.Runtime.Generated
     {
         /// <summary>
         /// Registers the two timestamp conversions between millisecond counts in the style Java
-        /// uses and DateTime. The handler methods sit in another part of this partial class.
+        /// uses and DateTime. The handler methods sit below.
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
@@ -302,6 +330,36 @@ namespace ILRuntime.Runtime.Generated
             method = type.GetMethod("TimeToJavaMiniSecend", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, TimeToJavaMiniSecend_1);
 
+        }
+
+        static unsafe StackObject* JavaMiniSecendToTime_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int64 @ms = (System.Int64)typeof(System.Int64).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = SG.NTime.JavaMiniSecendToTime(@ms);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        static unsafe StackObject* TimeToJavaMiniSecend_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.DateTime @time = (System.DateTime)typeof(System.DateTime).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = SG.NTime.TimeToJavaMiniSecend(@time);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
     }
 

@@ -43,6 +43,22 @@ namespace ILRuntime.Runtime.Generated
 
 
         /// <summary>
+        /// Static, no arguments: the answer is pushed at __esp itself.
+        /// </summary>
+        static StackObject* GoToUpdatePart_Check_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+
+
+            var result_of_this_method = global::CG.NUpdate.GoToUpdatePart_Check();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        /// <summary>
         /// Static, no arguments: __ret equals __esp, so the stack depth is unchanged by the call.
         /// </summary>
         static StackObject* GoToUpdatePart_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)

@@ -22,7 +22,7 @@ namespace ILRuntime.Runtime.Generated
             method = type.GetMethod("login", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, login_0);
             // loginPlat, updateRoleInfoWith and isChannelHasExitDialog are registered to handlers
-            // that are not in this file, so this partial class relies on those other parts.
+            // that are below.
             args = new Type[]{typeof(System.Int32)};
             method = type.GetMethod("loginPlat", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, loginPlat_1);
@@ -75,6 +75,25 @@ namespace ILRuntime.Runtime.Generated
             return __ret;
         }
 
+        static StackObject* loginPlat_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 plat = (System.Int32)typeof(System.Int32).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::QSDK.QDK instance_of_this_method = (global::QSDK.QDK)typeof(global::QSDK.QDK).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.loginPlat(plat);
+
+            return __ret;
+        }
+
         static StackObject* logout_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
@@ -88,6 +107,44 @@ namespace ILRuntime.Runtime.Generated
             instance_of_this_method.logout();
 
             return __ret;
+        }
+
+        static StackObject* updateRoleInfoWith_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Boolean isCreate = (System.Boolean)typeof(System.Boolean).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            global::QSDK.GameRoleInfo role = (global::QSDK.GameRoleInfo)typeof(global::QSDK.GameRoleInfo).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            global::QSDK.QDK instance_of_this_method = (global::QSDK.QDK)typeof(global::QSDK.QDK).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            instance_of_this_method.updateRoleInfoWith(role, isCreate);
+
+            return __ret;
+        }
+
+        static StackObject* isChannelHasExitDialog_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            global::QSDK.QDK instance_of_this_method = (global::QSDK.QDK)typeof(global::QSDK.QDK).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = instance_of_this_method.isChannelHasExitDialog();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
         static StackObject* exit_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)

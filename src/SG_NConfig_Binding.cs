@@ -25,7 +25,7 @@ namespace ILRuntime.Runtime.Generated
             args = new Type[]{};
             // IsIOS is a property, so its compiled getter method is bound by the name get_IsIOS.
             method = type.GetMethod("get_IsIOS", flag, null, args, null);
-            // get_IsIOS_0 and get_IsIOS_GF_1 are defined in another part of this partial class.
+            // get_IsIOS_0 and get_IsIOS_GF_1 are defined below.
             app.RegisterCLRMethodRedirection(method, get_IsIOS_0);
             args = new Type[]{};
             method = type.GetMethod("get_IsIOS_GF", flag, null, args, null);
@@ -65,6 +65,25 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRFieldSetter(field, set_HasSplashScreen_9);
         }
 
+        static StackObject* get_IsIOS_0(ILIntepreter __intp, StackObject* __esp, System.Collections.Generic.IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+
+            var result_of_this_method = SG.NConfig.IsIOS;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
+
+        static StackObject* get_IsIOS_GF_1(ILIntepreter __intp, StackObject* __esp, System.Collections.Generic.IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+
+            var result_of_this_method = SG.NConfig.IsIOS_GF;
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
 
 
         static object get_IsTestWar_0(ref object o)

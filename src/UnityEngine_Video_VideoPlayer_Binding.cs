@@ -168,5 +168,53 @@ namespace ILRuntime.Runtime.Generated
             instance.source = value;
             return ret;
         }
+
+        static StackObject* set_controlledAudioTrackCount_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 2);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            System.UInt16 value = (System.UInt16)typeof(System.UInt16).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 2);
+            global::UnityEngine.Video.VideoPlayer instance = (global::UnityEngine.Video.VideoPlayer)typeof(global::UnityEngine.Video.VideoPlayer).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance.controlledAudioTrackCount = value;
+            return ret;
+        }
+
+        static StackObject* SetTargetAudioSource_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 3);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            global::UnityEngine.AudioSource source = (global::UnityEngine.AudioSource)typeof(global::UnityEngine.AudioSource).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 2);
+            System.UInt16 trackIndex = (System.UInt16)typeof(System.UInt16).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 3);
+            global::UnityEngine.Video.VideoPlayer instance = (global::UnityEngine.Video.VideoPlayer)typeof(global::UnityEngine.Video.VideoPlayer).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance.SetTargetAudioSource(trackIndex, source);
+            return ret;
+        }
+
+        static StackObject* set_playOnAwake_8(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 2);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            System.Boolean value = (System.Boolean)typeof(System.Boolean).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 2);
+            global::UnityEngine.Video.VideoPlayer instance = (global::UnityEngine.Video.VideoPlayer)typeof(global::UnityEngine.Video.VideoPlayer).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance.playOnAwake = value;
+            return ret;
+        }
     }
 }

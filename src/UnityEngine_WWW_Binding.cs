@@ -43,6 +43,18 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, Ctor_0);
         }
 
+        static StackObject* get_isDone_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ret = ILIntepreter.Minus(__esp, 1);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            global::UnityEngine.WWW instance = (global::UnityEngine.WWW)typeof(global::UnityEngine.WWW).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            var result = instance.isDone;
+            return ILIntepreter.PushObject(ret, __mStack, result, false);
+        }
+
         /// <summary>
         /// The getter consumes the instance slot, and the result is pushed into the same slot. The
         /// net stack depth stays unchanged: one slot in, one slot out.

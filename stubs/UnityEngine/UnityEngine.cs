@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's UnityEngine types that src/ names: plain classes and structs
 // that keep what is set on them, so that the bindings' lookups find their members. No engine runs.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -34,18 +35,60 @@ namespace UnityEngine
 
     public struct Vector2
     {
+        public float x;
+        public float y;
+
+        public Vector2(float x, float y)
+        {
+            this.x = x;
+            this.y = y;
+        }
     }
 
     public struct Vector3
     {
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
     }
 
     public struct Color
     {
+        public float r;
+        public float g;
+        public float b;
+        public float a;
+
+        public Color(float r, float g, float b, float a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
     }
 
     public struct Rect
     {
+        public float x;
+        public float y;
+        public float width;
+        public float height;
+
+        public Rect(float x, float y, float width, float height)
+        {
+            this.x = x;
+            this.y = y;
+            this.width = width;
+            this.height = height;
+        }
     }
 
     public class AnimationClip : Object
@@ -82,6 +125,7 @@ namespace UnityEngine
 
     public class CapsuleCollider : Collider
     {
+        public float radius;
     }
 
     public class Texture : Object
@@ -98,14 +142,41 @@ namespace UnityEngine
 
     public class WaitForSeconds : YieldInstruction
     {
+        public WaitForSeconds(float seconds)
+        {
+            this.seconds = seconds;
+        }
+
+        public float seconds { get; }
     }
 
     public class WaitForEndOfFrame : YieldInstruction
     {
     }
 
+    /// <summary>
+    /// A web request: no download runs here. It keeps its url; isDone, error and texture are plain
+    /// state that whoever completes the request sets.
+    /// </summary>
     public class WWW
     {
+        public WWW(string url)
+        {
+            this.url = url;
+        }
+
+        public string url { get; }
+
+        public bool isDone { get; set; }
+
+        public string error { get; set; }
+
+        public Texture texture { get; set; }
+
+        public void Dispose()
+        {
+            texture = null;
+        }
     }
 }
 
@@ -113,6 +184,50 @@ namespace UnityEngine.Video
 {
     public class VideoPlayer : Behaviour
     {
+        readonly Dictionary<ushort, AudioSource> targetAudioSources = new Dictionary<ushort, AudioSource>();
+
+        public RenderTexture targetTexture { get; set; }
+
+        public string url { get; set; }
+
+        public VideoSource source { get; set; }
+
+        public ushort controlledAudioTrackCount { get; set; }
+
+        public bool playOnAwake { get; set; }
+
+        public bool isPlaying { get; private set; }
+
+        public bool isPaused { get; private set; }
+
+        public void Play()
+        {
+            isPlaying = true;
+            isPaused = false;
+        }
+
+        public void Stop()
+        {
+            isPlaying = false;
+            isPaused = false;
+        }
+
+        public void Pause()
+        {
+            isPlaying = false;
+            isPaused = true;
+        }
+
+        public void SetTargetAudioSource(ushort trackIndex, AudioSource source)
+        {
+            targetAudioSources[trackIndex] = source;
+        }
+
+        public AudioSource GetTargetAudioSource(ushort trackIndex)
+        {
+            targetAudioSources.TryGetValue(trackIndex, out var source);
+            return source;
+        }
     }
 
     public enum VideoSource
