@@ -294,13 +294,6 @@ namespace CG
             _notCanRotate += time;
         }
 
-        /// <summary>Lets the "not can" times run down by the elapsed time.</summary>
-        public void Tick(float dt)
-        {
-            _notCanAttackNormal = Math.Max(0f, _notCanAttackNormal - dt);
-            _notCanMove = Math.Max(0f, _notCanMove - dt);
-            _notCanRotate = Math.Max(0f, _notCanRotate - dt);
-        }
 
         public bool CanAttackNormal()
         {
