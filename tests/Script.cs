@@ -3,6 +3,9 @@ using System.Reflection;
 using ILRuntime.Runtime.Generated;
 using AppDomain = ILRuntime.Runtime.Enviorment.AppDomain;
 
+// The host types keep static state, as the game's do, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// What a script's calls need: a fresh domain started as the host starts it, and the host
 /// members looked up as the Register calls look them up.
