@@ -101,40 +101,6 @@ namespace ILRuntime.Runtime.Generated
             return __ret;
         }
 
-        /// <summary>
-        /// Same one-argument pattern as PlayBGM_0, passing the name to PlaySound.
-        /// </summary>
-        static unsafe StackObject* PlaySound_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-        {
-            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            StackObject* ptr_of_this_method;
-            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
-
-            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            System.String @name = (System.String)typeof(System.String).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-
-
-            CG.NAudioG.PlaySound(@name);
-
-            return __ret;
-        }
-
-        /// <summary>
-        /// No arguments and no result, so Minus(esp, 0) is esp itself and the stack is left
-        /// unchanged.
-        /// </summary>
-        static unsafe StackObject* StopBGM_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-        {
-            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
-
-
-            CG.NAudioG.StopBGM();
-
-            return __ret;
-        }
-
         static unsafe StackObject* SetVolume_BGM_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
@@ -167,20 +133,56 @@ namespace ILRuntime.Runtime.Generated
             return __ret;
         }
 
+        /// <summary>
+        /// Same one-argument pattern as PlayBGM_0, passing the name to PlaySound.
+        /// </summary>
+        static unsafe StackObject* PlaySound_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.String @name = (System.String)typeof(System.String).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+
+            CG.NAudioG.PlaySound(@name);
+
+            return __ret;
+        }
+
         static unsafe StackObject* get_HasBGM_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
             StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
 
             var result_of_this_method = CG.NAudioG.HasBGM;
 
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
 
+        /// <summary>
+        /// No arguments and no result, so Minus(esp, 0) is esp itself and the stack is left
+        /// unchanged.
+        /// </summary>
+        static unsafe StackObject* StopBGM_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
+
+            CG.NAudioG.StopBGM();
+
+            return __ret;
+        }
+
         static unsafe StackObject* get_HasSound_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
             StackObject* __ret = ILIntepreter.Minus(__esp, 0);
+
 
             var result_of_this_method = CG.NAudioG.HasSound;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using ILRuntime.CLR.Method;
 using ILRuntime.Runtime.Enviorment;
@@ -13,7 +14,7 @@ namespace ILRuntime.Runtime.Generated
     partial class CG_NEasyTouchTop_Binding
     {
         /// <summary>
-        /// BtnClick takes a single int; its handler, below, is bound alongside two field accessors.
+        /// BtnClick takes a single int; its stub is bound alongside two field accessors.
         /// </summary>
         public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
@@ -37,7 +38,7 @@ namespace ILRuntime.Runtime.Generated
 
         }
 
-        static unsafe StackObject* BtnClick_0(ILIntepreter __intp, StackObject* __esp, System.Collections.Generic.IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        static unsafe StackObject* BtnClick_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
             StackObject* ptr_of_this_method;

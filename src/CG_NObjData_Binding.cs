@@ -96,6 +96,7 @@ namespace ILRuntime.Runtime.Generated
             StackObject* ptr_of_this_method;
             StackObject* __ret = ILIntepreter.Minus(__esp, 2);
 
+
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
             System.Boolean @value = (System.Boolean)typeof(System.Boolean).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
@@ -114,6 +115,7 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
             StackObject* ptr_of_this_method;
             StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
 
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
             CG.NObjData instance_of_this_method = (CG.NObjData)typeof(CG.NObjData).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
@@ -171,12 +173,12 @@ namespace ILRuntime.Runtime.Generated
             return __ret;
         }
 
-
         static StackObject* ResetRecycleTime_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
             StackObject* ptr_of_this_method;
             StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+
 
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
             System.Single @time = (System.Single)typeof(System.Single).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
@@ -197,6 +199,7 @@ namespace ILRuntime.Runtime.Generated
             StackObject* ptr_of_this_method;
             StackObject* __ret = ILIntepreter.Minus(__esp, 1);
 
+
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
             CG.NObjData instance_of_this_method = (CG.NObjData)typeof(CG.NObjData).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
@@ -205,6 +208,7 @@ namespace ILRuntime.Runtime.Generated
 
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
+
 
         static object get__t_0(ref object o)
         {

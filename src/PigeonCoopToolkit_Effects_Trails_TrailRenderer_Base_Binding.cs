@@ -28,14 +28,14 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Stack.StackObject* __ret = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
 
             ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
-            System.Boolean @emitState = (System.Boolean)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.Boolean), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            System.Boolean @value = (System.Boolean)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.Boolean), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
 
             ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
             PigeonCoopToolkit.Effects.Trails.TrailRenderer_Base instance_of_this_method = (PigeonCoopToolkit.Effects.Trails.TrailRenderer_Base)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(PigeonCoopToolkit.Effects.Trails.TrailRenderer_Base), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
 
-            instance_of_this_method.ClearSystem(@emitState);
+            instance_of_this_method.ClearSystem(@value);
 
             return __ret;
         }

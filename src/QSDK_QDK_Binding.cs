@@ -21,8 +21,6 @@ namespace ILRuntime.Runtime.Generated
             // and this registration no longer matches the method.
             method = type.GetMethod("login", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, login_0);
-            // loginPlat, updateRoleInfoWith and isChannelHasExitDialog are registered to handlers
-            // that are below.
             args = new Type[]{typeof(System.Int32)};
             method = type.GetMethod("loginPlat", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, loginPlat_1);

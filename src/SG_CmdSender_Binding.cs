@@ -24,8 +24,7 @@ namespace ILRuntime.Runtime.Generated
             method = type.GetMethod("AddExt", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, AddExt_0);
             args = new Type[]{};
-            // Properties are registered through their compiled getter name. get_IsOK and
-            // AddRunEventID are handled below.
+            // Properties are registered through their compiled getter name.
             method = type.GetMethod("get_IsOK", flag, null, args, null);
             app.RegisterCLRMethodRedirection(method, get_IsOK_1);
             args = new Type[]{};

@@ -6,6 +6,7 @@ using ILRuntime.Runtime.Stack;
 using ILRuntime.Reflection;
 using ILRuntime.CLR.Utils;
 using System.Reflection;
+using System.Collections.Generic;
 
 namespace ILRuntime.Runtime.Generated
 {
@@ -27,7 +28,7 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, NewColor_0);
         }
 
-        static StackObject* NewColor_0(ILIntepreter __intp, StackObject* __esp, System.Collections.Generic.IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        static StackObject* NewColor_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
             StackObject* ptr_of_this_method;

@@ -169,6 +169,9 @@ namespace ILRuntime.Runtime.Generated
             return ret;
         }
 
+        /// <summary>
+        /// Same two-slot layout as set_targetTexture_0, with a ushort track count as the value.
+        /// </summary>
         static StackObject* set_controlledAudioTrackCount_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
@@ -184,6 +187,9 @@ namespace ILRuntime.Runtime.Generated
             return ret;
         }
 
+        /// <summary>
+        /// Three slots: the instance, the track index, then the AudioSource on top, read first.
+        /// </summary>
         static StackObject* SetTargetAudioSource_7(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
@@ -202,6 +208,9 @@ namespace ILRuntime.Runtime.Generated
             return ret;
         }
 
+        /// <summary>
+        /// Same two-slot layout as set_controlledAudioTrackCount_6, with a bool value.
+        /// </summary>
         static StackObject* set_playOnAwake_8(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;

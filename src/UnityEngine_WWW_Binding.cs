@@ -43,6 +43,9 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, Ctor_0);
         }
 
+        /// <summary>
+        /// Same one-slot layout as get_texture_1: the bool is pushed into the freed instance slot.
+        /// </summary>
         static StackObject* get_isDone_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;

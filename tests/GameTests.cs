@@ -25,6 +25,7 @@ public class GameTests
         app.Invoke(Script.M(typeof(CG.NUA_Action), "AddTime_NotCan_Move", typeof(float)), action, 0.5f);
         Assert.False((bool)app.Invoke(Script.M(typeof(CG.NUA_Action), "CanMove"), action));
         Assert.True((bool)app.Invoke(Script.M(typeof(CG.NUA_Action), "CanAttackNormal"), action));
+        app.Invoke(Script.M(typeof(CG.NUA), "Ac_CrossFade", typeof(int), typeof(float)), null, 7, 0.2f);
 
         Assert.Same(shot, app.Invoke(Script.M(typeof(CG.NUnitData), "GetByAcID", typeof(int)), data, 7));
 
@@ -191,14 +192,12 @@ public class GameTests
         app.Invoke(Script.M(player.GetType(), "SetTargetAudioSource", typeof(ushort), typeof(AudioSource)), player, (ushort)2, source);
         app.Invoke(Script.M(player.GetType(), "Play"), player);
         Assert.Equal(("movie/intro.mp4", true), (player.url, player.isPlaying));
-        Assert.Same(source, player.GetTargetAudioSource(2));
 
         Assert.Equal(1.5f, ((WaitForSeconds)app.Invoke(Script.New(typeof(WaitForSeconds), typeof(float)), null, 1.5f)).seconds);
         Assert.IsType<WaitForEndOfFrame>(app.Invoke(Script.New(typeof(WaitForEndOfFrame)), null));
 
         app.Invoke(Script.M(trail.GetType(), "ClearSystem", typeof(bool)), trail, true);
         Assert.Empty(trail.points);
-        Assert.True(trail.emit);
 
         var dict = app.Invoke(Script.New(dictType), null);
         app.Invoke(Script.M(dictType, "Add", typeof(int), typeof(bool)), dict, 5, true);

@@ -63,7 +63,9 @@ namespace CG
         public void BeHitEffetct()
         {
             if (_hasBeHitEf)
+            {
                 _beHitEffects++;
+            }
         }
 
         public void MoveToPosForce(Vector3 pos)
@@ -119,7 +121,9 @@ namespace CG
             foreach (UD_Action a in _data.Values)
             {
                 if (a != null && a.acID == acID)
+                {
                     return a;
+                }
             }
             return null;
         }
@@ -139,7 +143,7 @@ namespace CG
 
         public static void Get(string _key, Action<NUnitData> _cb)
         {
-            Datas.TryGetValue(_key, out NUnitData data);
+            Datas.TryGetValue(_key, out var data);
             _cb?.Invoke(data);
         }
     }
@@ -152,7 +156,9 @@ namespace CG
         public static void AddUnit(NUnitBase pUnit)
         {
             if (pUnit != null && !Units.Contains(pUnit))
+            {
                 Units.Add(pUnit);
+            }
         }
 
         public static void RmvUnit(NUnitBase pUnit)
@@ -252,8 +258,8 @@ namespace CG
 
         public Animator _ac;
 
-        int _stateHash;
-        float _fadeTime;
+        static int _stateHash;
+        static float _fadeTime;
 
         public static void InitNUA()
         {
@@ -261,7 +267,7 @@ namespace CG
             H_up = "up".GetHashCode();
         }
 
-        public void Ac_CrossFade(int stateHash, float fadeTime)
+        public static void Ac_CrossFade(int stateHash, float fadeTime)
         {
             _stateHash = stateHash;
             _fadeTime = fadeTime;
@@ -293,7 +299,6 @@ namespace CG
         {
             _notCanRotate += time;
         }
-
 
         public bool CanAttackNormal()
         {
@@ -332,7 +337,9 @@ namespace CG
         {
             _stateSpeeds[state] = speed;
             if (isCur)
+            {
                 _curState = state;
+            }
         }
 
         public void ResetCurStateSpeed()
@@ -393,31 +400,16 @@ namespace CG
         }
     }
 
-    /// <summary>An effect component that runs its update callback each frame.</summary>
+    /// <summary>An effect component and the update callback scripts give it.</summary>
     public class NEffect_Com : MonoBehaviour
     {
         public Action Fn_Update;
-
-        void Update()
-        {
-            Fn_Update?.Invoke();
-        }
     }
 
-    /// <summary>An effect component with a trigger callback and an update callback.</summary>
+    /// <summary>An effect component and the trigger and update callbacks scripts give it.</summary>
     public class NEffect_Com_Collider : MonoBehaviour
     {
         public Action<Collider> Fn_OnTriggerEnter;
         public Action Fn_Update;
-
-        void OnTriggerEnter(Collider other)
-        {
-            Fn_OnTriggerEnter?.Invoke(other);
-        }
-
-        void Update()
-        {
-            Fn_Update?.Invoke();
-        }
     }
 }

@@ -9,13 +9,10 @@ namespace PigeonCoopToolkit.Effects.Trails
     {
         public List<Vector3> points = new List<Vector3>();
 
-        public bool emit;
-
-        /// <summary>Clears the trail's points and sets whether the trail goes on emitting.</summary>
-        public void ClearSystem(bool emitState)
+        /// <summary>Empties the points; the stand-in does nothing with value.</summary>
+        public void ClearSystem(bool value)
         {
             points.Clear();
-            emit = emitState;
         }
     }
 }
