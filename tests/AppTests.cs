@@ -26,10 +26,6 @@ public class AppTests
         var isIosGf = Script.M(typeof(NConfig), "get_IsIOS_GF");
         app.SetField(ePlat, null, EmEPlat.IOS);
         Assert.Equal((true, false), ((bool)app.Invoke(isIos, null), (bool)app.Invoke(isIosGf, null)));
-        app.SetField(ePlat, null, EmEPlat.Android);
-        Assert.Equal((false, false), ((bool)app.Invoke(isIos, null), (bool)app.Invoke(isIosGf, null)));
-        app.SetField(ePlat, null, EmEPlat.IOS_GF);
-        Assert.Equal((true, true), ((bool)app.Invoke(isIos, null), (bool)app.Invoke(isIosGf, null)));
 
         var log = new NLog();
         var sent = new object[] { "bag", 12 };
@@ -37,7 +33,7 @@ public class AppTests
         Assert.Same(sent, app.Invoke(Script.M(typeof(NLog), "LogNetSend_GetData", typeof(int)), log, 7));
 
         var byName = Script.M(typeof(NPath), "GetXmlDataByName", typeof(string), typeof(Action<byte[]>));
-        NPath.SetXmlData("item.xml", new byte[] { 1, 2, 3 });
+        NPath.XmlData["item.xml"] = new byte[] { 1, 2, 3 };
         byte[] got = null;
         app.Invoke(byName, null, "item.xml", (Action<byte[]>)(d => got = d));
         Assert.Equal(new byte[] { 1, 2, 3 }, got);

@@ -24,11 +24,6 @@ namespace Aio
         }
 
         public byte[] Bytes { get; }
-
-        public int Size
-        {
-            get { return Bytes.Length; }
-        }
     }
 
     /// <summary>A bean that marshals itself into a stream and unmarshals itself from one.</summary>
@@ -44,9 +39,9 @@ namespace Aio
     /// </summary>
     public class OctetsStream
     {
-        byte[] buffer;
-        int count;
-        int position;
+        byte[] _buffer;
+        int _count;
+        int _position;
 
         public OctetsStream()
             : this(16)
@@ -55,31 +50,31 @@ namespace Aio
 
         public OctetsStream(int capacity)
         {
-            buffer = new byte[capacity];
+            _buffer = new byte[capacity];
         }
 
         public OctetsStream(Octets data)
         {
-            buffer = (byte[])(data ?? new Octets()).Bytes.Clone();
-            count = buffer.Length;
+            _buffer = (byte[])(data ?? new Octets()).Bytes.Clone();
+            _count = _buffer.Length;
         }
 
         /// <summary>The bytes written so far.</summary>
         public byte[] Data
         {
-            get { return buffer.AsSpan(0, count).ToArray(); }
+            get { return _buffer.AsSpan(0, _count).ToArray(); }
         }
 
         /// <summary>The read position.</summary>
         public int Position
         {
-            get { return position; }
+            get { return _position; }
         }
 
         /// <summary>The bytes left to read.</summary>
         public int Remaining
         {
-            get { return count - position; }
+            get { return _count - _position; }
         }
 
         public bool Eos
@@ -90,33 +85,39 @@ namespace Aio
         /// <summary>The current write position, for Rollback.</summary>
         public int Begin()
         {
-            return count;
+            return _count;
         }
 
         /// <summary>Drops what was written after the point that Begin returned.</summary>
         public void Rollback(int point)
         {
-            if (point < 0 || point > count)
+            if (point < 0 || point > _count)
+            {
                 throw new ArgumentOutOfRangeException(nameof(point));
-            count = point;
-            position = Math.Min(position, count);
+            }
+            _count = point;
+            _position = Math.Min(_position, _count);
         }
 
         Span<byte> Reserve(int size)
         {
-            if (count + size > buffer.Length)
-                Array.Resize(ref buffer, Math.Max(buffer.Length * 2, count + size));
-            Span<byte> span = buffer.AsSpan(count, size);
-            count += size;
+            if (_count + size > _buffer.Length)
+            {
+                Array.Resize(ref _buffer, Math.Max(_buffer.Length * 2, _count + size));
+            }
+            Span<byte> span = _buffer.AsSpan(_count, size);
+            _count += size;
             return span;
         }
 
         ReadOnlySpan<byte> Take(int size)
         {
             if (size < 0 || size > Remaining)
+            {
                 throw new EndOfStreamException("OctetsStream has " + Remaining + " bytes left, " + size + " wanted");
-            ReadOnlySpan<byte> span = buffer.AsSpan(position, size);
-            position += size;
+            }
+            ReadOnlySpan<byte> span = _buffer.AsSpan(_position, size);
+            _position += size;
             return span;
         }
 
@@ -270,7 +271,9 @@ namespace Aio
         public OctetsStream MarshalBytes(byte[] value)
         {
             if (value != null)
+            {
                 value.CopyTo(Reserve(value.Length));
+            }
             return this;
         }
 
@@ -296,7 +299,9 @@ namespace Aio
         public OctetsStream MarshalSize(int size)
         {
             if (size < 0)
+            {
                 throw new ArgumentOutOfRangeException(nameof(size));
+            }
             uint rest = (uint)size;
             while (rest >= 0x80)
             {
@@ -403,7 +408,9 @@ namespace Aio
                 if ((b & 0x80) == 0)
                 {
                     if (size > int.MaxValue)
+                    {
                         break;
+                    }
                     return (int)size;
                 }
             }

@@ -30,7 +30,7 @@ namespace CG
 
         public static void Get(string pathName, Action<UD_Action> clipCB)
         {
-            Datas.TryGetValue(pathName, out UD_Action data);
+            Datas.TryGetValue(pathName, out var data);
             clipCB?.Invoke(data);
         }
     }
@@ -43,7 +43,7 @@ namespace CG
 
         public static BehaviorDesigner.Runtime.ExternalBehaviorTree GetE(string pathName)
         {
-            Datas.TryGetValue(pathName, out BehaviorDesigner.Runtime.ExternalBehaviorTree tree);
+            Datas.TryGetValue(pathName, out var tree);
             return tree;
         }
 
@@ -65,7 +65,7 @@ namespace CG
 
         public static UnityEngine.AnimationClip GetAC(string pathName)
         {
-            Datas.TryGetValue(pathName, out UnityEngine.AnimationClip clip);
+            Datas.TryGetValue(pathName, out var clip);
             return clip;
         }
     }

@@ -299,7 +299,7 @@ namespace CG
         /// <summary>The id of the window with that panel name, or -1 if there is none.</summary>
         public static int GetWindowID_panName(string panName)
         {
-            return _ids.TryGetValue(panName, out int id) ? id : -1;
+            return _ids.TryGetValue(panName, out var id) ? id : -1;
         }
     }
 

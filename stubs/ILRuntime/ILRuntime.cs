@@ -23,35 +23,35 @@ namespace ILRuntime.Runtime.Enviorment
     /// </summary>
     public class AppDomain
     {
-        readonly Dictionary<MethodBase, CLRRedirectionDelegate> redirections = new Dictionary<MethodBase, CLRRedirectionDelegate>();
-        readonly Dictionary<FieldInfo, CLRFieldGetterDelegate> fieldGetters = new Dictionary<FieldInfo, CLRFieldGetterDelegate>();
-        readonly Dictionary<FieldInfo, CLRFieldSetterDelegate> fieldSetters = new Dictionary<FieldInfo, CLRFieldSetterDelegate>();
-        readonly Dictionary<Type, CLRCreateDefaultInstanceDelegate> defaultCreators = new Dictionary<Type, CLRCreateDefaultInstanceDelegate>();
-        readonly Dictionary<Type, CLRCreateArrayInstanceDelegate> arrayCreators = new Dictionary<Type, CLRCreateArrayInstanceDelegate>();
+        readonly Dictionary<MethodBase, CLRRedirectionDelegate> _redirections = new Dictionary<MethodBase, CLRRedirectionDelegate>();
+        readonly Dictionary<FieldInfo, CLRFieldGetterDelegate> _fieldGetters = new Dictionary<FieldInfo, CLRFieldGetterDelegate>();
+        readonly Dictionary<FieldInfo, CLRFieldSetterDelegate> _fieldSetters = new Dictionary<FieldInfo, CLRFieldSetterDelegate>();
+        readonly Dictionary<Type, CLRCreateDefaultInstanceDelegate> _defaultCreators = new Dictionary<Type, CLRCreateDefaultInstanceDelegate>();
+        readonly Dictionary<Type, CLRCreateArrayInstanceDelegate> _arrayCreators = new Dictionary<Type, CLRCreateArrayInstanceDelegate>();
 
         public void RegisterCLRMethodRedirection(MethodBase mi, CLRRedirectionDelegate func)
         {
-            redirections[mi ?? throw new ArgumentNullException(nameof(mi))] = func;
+            _redirections[mi ?? throw new ArgumentNullException(nameof(mi))] = func;
         }
 
         public void RegisterCLRFieldGetter(FieldInfo f, CLRFieldGetterDelegate getter)
         {
-            fieldGetters[f ?? throw new ArgumentNullException(nameof(f))] = getter;
+            _fieldGetters[f ?? throw new ArgumentNullException(nameof(f))] = getter;
         }
 
         public void RegisterCLRFieldSetter(FieldInfo f, CLRFieldSetterDelegate setter)
         {
-            fieldSetters[f ?? throw new ArgumentNullException(nameof(f))] = setter;
+            _fieldSetters[f ?? throw new ArgumentNullException(nameof(f))] = setter;
         }
 
         public void RegisterCLRCreateDefaultInstance(Type t, CLRCreateDefaultInstanceDelegate creator)
         {
-            defaultCreators[t ?? throw new ArgumentNullException(nameof(t))] = creator;
+            _defaultCreators[t ?? throw new ArgumentNullException(nameof(t))] = creator;
         }
 
         public void RegisterCLRCreateArrayInstance(Type t, CLRCreateArrayInstanceDelegate creator)
         {
-            arrayCreators[t ?? throw new ArgumentNullException(nameof(t))] = creator;
+            _arrayCreators[t ?? throw new ArgumentNullException(nameof(t))] = creator;
         }
 
         /// <summary>
@@ -61,22 +61,32 @@ namespace ILRuntime.Runtime.Enviorment
         /// </summary>
         public unsafe object Invoke(MethodBase method, object instance, params object[] args)
         {
-            if (!redirections.TryGetValue(method ?? throw new ArgumentNullException(nameof(method)), out var handler))
+            if (!_redirections.TryGetValue(method ?? throw new ArgumentNullException(nameof(method)), out var handler))
+            {
                 throw new InvalidOperationException("No redirection is registered for " + method.DeclaringType + "." + method);
+            }
             args = args ?? new object[] { null };
             bool isNewObj = method is ConstructorInfo;
             var intp = new ILIntepreter(this);
             StackObject* stack = stackalloc StackObject[args.Length + 2];
             StackObject* esp = stack;
             if (!isNewObj && !method.IsStatic)
+            {
                 esp = ILIntepreter.PushObject(esp, intp.Stack, instance);
+            }
             foreach (var a in args)
+            {
                 esp = ILIntepreter.PushObject(esp, intp.Stack, a);
+            }
             StackObject* ret = handler(intp, esp, intp.Stack, new CLRMethod(method), isNewObj);
             if (ret == stack)
+            {
                 return null;
+            }
             if (ret != stack + 1)
+            {
                 throw new InvalidOperationException("The handler of " + method + " left the stack unbalanced");
+            }
             object result = StackObject.ToObject(stack, this, intp.Stack);
             intp.Free(stack);
             return result;
@@ -85,32 +95,40 @@ namespace ILRuntime.Runtime.Enviorment
         /// <summary>A script's read of a host field through its registered getter.</summary>
         public object GetField(FieldInfo field, object instance)
         {
-            if (!fieldGetters.TryGetValue(field ?? throw new ArgumentNullException(nameof(field)), out var getter))
+            if (!_fieldGetters.TryGetValue(field ?? throw new ArgumentNullException(nameof(field)), out var getter))
+            {
                 throw new InvalidOperationException("No getter is registered for " + field.DeclaringType + "." + field.Name);
+            }
             return getter(ref instance);
         }
 
         /// <summary>A script's write of a host field through its registered setter.</summary>
         public void SetField(FieldInfo field, object instance, object value)
         {
-            if (!fieldSetters.TryGetValue(field ?? throw new ArgumentNullException(nameof(field)), out var setter))
+            if (!_fieldSetters.TryGetValue(field ?? throw new ArgumentNullException(nameof(field)), out var setter))
+            {
                 throw new InvalidOperationException("No setter is registered for " + field.DeclaringType + "." + field.Name);
+            }
             setter(ref instance, value);
         }
 
         /// <summary>The default instance of a host type, made by its registered creator.</summary>
         public object CreateDefaultInstance(Type type)
         {
-            if (!defaultCreators.TryGetValue(type ?? throw new ArgumentNullException(nameof(type)), out var creator))
+            if (!_defaultCreators.TryGetValue(type ?? throw new ArgumentNullException(nameof(type)), out var creator))
+            {
                 throw new InvalidOperationException("No default instance creator is registered for " + type);
+            }
             return creator();
         }
 
         /// <summary>An array of a host type, made by its registered creator.</summary>
         public object CreateArrayInstance(Type type, int size)
         {
-            if (!arrayCreators.TryGetValue(type ?? throw new ArgumentNullException(nameof(type)), out var creator))
+            if (!_arrayCreators.TryGetValue(type ?? throw new ArgumentNullException(nameof(type)), out var creator))
+            {
                 throw new InvalidOperationException("No array creator is registered for " + type);
+            }
             return creator(size);
         }
     }
@@ -178,9 +196,13 @@ namespace ILRuntime.Runtime.Intepreter
             if (esp->ObjectType == ObjectTypes.Object)
             {
                 if (esp->Value == Stack.Count - 1)
+                {
                     Stack.RemoveAt(esp->Value);
+                }
                 else
+                {
                     Stack[esp->Value] = null;
+                }
             }
             esp->ObjectType = ObjectTypes.Null;
         }

@@ -1,6 +1,7 @@
-// Stand-in for the QSDK sign-in and billing SDK: QDK (sign in, sign out, role report, exit, pay) and
-// its records. It keeps its state in memory and answers through the callbacks scripts set on
-// SG.NSDK0. Its pay call never reports paid: it answers through the pay-failed callback.
+// Stand-in for the QSDK sign-in and billing SDK: QDK (sign in, sign out, role report, exit and
+// pqweay) and its records. It keeps its state in memory and answers through the callbacks scripts
+// set on SG.NSDK0. pqweay keeps the order it is given and answers through onPayFailed, never
+// onPaySuccess.
 using System;
 
 namespace QSDK
@@ -51,10 +52,9 @@ namespace QSDK
 
     public class ErrorMsg
     {
-        public string errMsg;
     }
 
-    /// <summary>The outcome of a pay call, for the order it was made for.</summary>
+    /// <summary>What the pay callbacks get: the order's ids.</summary>
     public class PayResult
     {
         public string cpOrderID;
@@ -75,14 +75,14 @@ namespace QSDK
         public bool HasExitDialog;
         public bool IsExited;
 
-        /// <summary>The order of the last pay call.</summary>
+        /// <summary>The order given to the last pqweay call.</summary>
         public OrderInfo LastOrder;
 
         public void login()
         {
             if (User == null)
             {
-                SG.NSDK0.onLoginFailed?.Invoke(new ErrorMsg { errMsg = "no account to sign in as" });
+                SG.NSDK0.onLoginFailed?.Invoke(new ErrorMsg());
                 return;
             }
             IsLoggedIn = true;
@@ -118,7 +118,7 @@ namespace QSDK
             SG.NSDK0.onExitSuccess?.Invoke();
         }
 
-        /// <summary>The pay call: it is never paid here, so it answers through the pay-failed callback.</summary>
+        /// <summary>Keeps the order and answers through onPayFailed with its ids.</summary>
         public void pqweay(OrderInfo order, GameRoleInfo role)
         {
             LastOrder = order;

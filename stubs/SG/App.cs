@@ -88,8 +88,7 @@ namespace SG
         /// <summary>The data logged for the send id; null if none was.</summary>
         public object[] LogNetSend_GetData(int id)
         {
-            object[] data;
-            return _netSendData.TryGetValue(id, out data) ? data : null;
+            return _netSendData.TryGetValue(id, out var data) ? data : null;
         }
     }
 
@@ -101,16 +100,10 @@ namespace SG
         /// <summary>Whether GetXmlData has made the xml data ready (until ClearXmlData).</summary>
         public static bool IsXmlDataReady;
 
-        public static void SetXmlData(string name, byte[] data)
-        {
-            XmlData[name] = data;
-        }
-
         /// <summary>Hands the data of the named file to act; null if there is none.</summary>
         public static void GetXmlDataByName(string strPath, Action<byte[]> act)
         {
-            byte[] data;
-            XmlData.TryGetValue(strPath, out data);
+            XmlData.TryGetValue(strPath, out var data);
             act?.Invoke(data);
         }
 

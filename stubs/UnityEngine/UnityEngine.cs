@@ -75,22 +75,6 @@ namespace UnityEngine
         }
     }
 
-    public struct Rect
-    {
-        public float x;
-        public float y;
-        public float width;
-        public float height;
-
-        public Rect(float x, float y, float width, float height)
-        {
-            this.x = x;
-            this.y = y;
-            this.width = width;
-            this.height = height;
-        }
-    }
-
     public class AnimationClip : Object
     {
     }
@@ -184,7 +168,7 @@ namespace UnityEngine.Video
 {
     public class VideoPlayer : Behaviour
     {
-        readonly Dictionary<ushort, AudioSource> targetAudioSources = new Dictionary<ushort, AudioSource>();
+        readonly Dictionary<ushort, AudioSource> _targetAudioSources = new Dictionary<ushort, AudioSource>();
 
         public RenderTexture targetTexture { get; set; }
 
@@ -198,35 +182,24 @@ namespace UnityEngine.Video
 
         public bool isPlaying { get; private set; }
 
-        public bool isPaused { get; private set; }
-
         public void Play()
         {
             isPlaying = true;
-            isPaused = false;
         }
 
         public void Stop()
         {
             isPlaying = false;
-            isPaused = false;
         }
 
         public void Pause()
         {
             isPlaying = false;
-            isPaused = true;
         }
 
         public void SetTargetAudioSource(ushort trackIndex, AudioSource source)
         {
-            targetAudioSources[trackIndex] = source;
-        }
-
-        public AudioSource GetTargetAudioSource(ushort trackIndex)
-        {
-            targetAudioSources.TryGetValue(trackIndex, out var source);
-            return source;
+            _targetAudioSources[trackIndex] = source;
         }
     }
 
