@@ -55,13 +55,7 @@ namespace CG
         /// <summary>On a scene change the windows that may be destroyed go.</summary>
         public void DestroyOnScence()
         {
-            foreach (int id in new List<int>(_open.Keys))
-            {
-                if (_open[id]._canDestroy)
-                {
-                    CloseWindow(id, null);
-                }
-            }
+            CloseWhere(id => _open[id]._canDestroy);
         }
 
         public void ShowWindows_CloseOther(Action cb, int[] ids)
@@ -105,9 +99,14 @@ namespace CG
 
         void CloseOthers(ICollection<int> keep)
         {
+            CloseWhere(id => !keep.Contains(id));
+        }
+
+        void CloseWhere(Func<int, bool> close)
+        {
             foreach (int id in new List<int>(_open.Keys))
             {
-                if (!keep.Contains(id))
+                if (close(id))
                 {
                     CloseWindow(id, null);
                 }
