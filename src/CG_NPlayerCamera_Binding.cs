@@ -183,7 +183,7 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
-        /// The boxed value must be the UpdateMode enum itself; a boxed int fails to unbox here.
+        /// The value must be a boxed UpdateMode or a boxed int; any other box fails to unbox here.
         /// </summary>
         static void set_updateMode_3(ref object o, object v)
         {

@@ -32,8 +32,8 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* DecompressStringSys_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            // The return value goes into the slot of the one argument, so the stack shrinks by one
-            // after the call.
+            // The return value goes into the slot of the one argument, so the stack keeps its height
+            // across the call.
             StackObject* __ret = ILIntepreter.Minus(__esp, 1);
             StackObject* ptr_of_this_method;
             ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
